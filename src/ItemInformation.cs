@@ -1,0 +1,5 @@
+namespace WelsaTia.Demo {
+    public class ItemInformation {
+        public string name;
+    }
+}
