@@ -4,7 +4,7 @@
 using UnityEngine;
 using WelsaTia.Demo;
 
-ContainerWindow window = new ContainerWindow { container = new GameObject(), slotPrefab = new ContainerSlot() };
+ContainerWindow window = new() { container = new(), slotPrefab = new ContainerSlot() };
 foreach (string arg in args) {
     window.Show(new InteractiveContainer { Items = arg.Split(' ').Select(word => new ItemInformation { name = word }).ToArray() });
     Console.WriteLine(string.Join(" ", window.container.GetComponentsInChildren<ContainerSlot>().Select(slot => slot.info.name)));

@@ -9,7 +9,7 @@ namespace WelsaTia.Demo {
         public ContainerWindow() { }
 
         public void Show(InteractiveContainer interactive) {
-            ContainerSlot[] slots = container.GetComponentsInChildren<ContainerSlot>();
+            ContainerSlot[] slots = container.GetComponentsInChildren<ContainerSlot>(true);
             foreach (ContainerSlot slot in slots) {
                 // Destroy takes effect at the end of the frame, so old slots still exist while the
                 // new ones are added.
@@ -22,7 +22,7 @@ namespace WelsaTia.Demo {
 
                 if (comp != null) {
                     // Parenting under container lets the next Show find and remove this slot.
-                    comp.transform.SetParent(container.transform);
+                    comp.transform.SetParent(container.transform, false);
                     comp.Set(info);
                 }
             }

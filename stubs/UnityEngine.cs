@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine with just what src/ calls; a component is its own game object.
+// Stand-in for Unity: just what src/ calls.
 namespace UnityEngine {
     public class GameObject {
         List<GameObject> children = new();
@@ -18,10 +18,10 @@ namespace UnityEngine {
 
         public T GetComponent<T>() where T : class => this as T;
 
-        public T[] GetComponentsInChildren<T>() where T : class =>
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : class =>
             children.SelectMany(child => child.GetComponentsInChildren<T>()).Prepend<object>(this).OfType<T>().ToArray();
 
-        public void SetParent(GameObject parent) {
+        public void SetParent(GameObject parent, bool worldPositionStays) {
             this.parent = parent;
             parent.children.Add(this);
         }
